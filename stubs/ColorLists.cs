@@ -1,0 +1,132 @@
+// Stand-in for the vendor's control library XComponent.Windows.Office2007UI (not available):
+// the colour lists XColorListBox and XColorComboBox and their ColorListBoxItem.
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace XComponent.Windows.Office2007UI
+{
+	/// <summary>A named colour.</summary>
+	public class ColorListBoxItem
+	{
+		public string ColorName { get; set; }
+		public Color ColorValue { get; set; }
+
+		public override string ToString()
+		{
+			return ColorName;
+		}
+
+		/// <summary>The known colours that pass the test, by name.</summary>
+		internal static object[] Known(Predicate<Color> test)
+		{
+			List<object> found = new List<object>();
+			foreach (KnownColor k in Enum.GetValues(typeof(KnownColor)))
+			{
+				Color c = Color.FromKnownColor(k);
+				if (test(c)) found.Add(new ColorListBoxItem { ColorName = c.Name, ColorValue = c });
+			}
+			return found.ToArray();
+		}
+
+		/// <summary>Draws the item of a list as a swatch of its colour and its name; right to left mirrors them.</summary>
+		internal static void Draw(DrawItemEventArgs e, object item, bool rightToLeft)
+		{
+			e.DrawBackground();
+			ColorListBoxItem color = item as ColorListBoxItem;
+			if (color != null)
+			{
+				Rectangle r = Rectangle.Inflate(e.Bounds, -2, -2);
+				Rectangle swatch = Drawing.Cut(ref r, rightToLeft ? XTextEdge.Right : XTextEdge.Left, 2 * r.Height);
+				using (Brush b = new SolidBrush(color.ColorValue)) e.Graphics.FillRectangle(b, swatch);
+				e.Graphics.DrawRectangle(Pens.Black, swatch);
+				r.Inflate(-4, 0);
+				Drawing.DrawText(e.Graphics, color.ColorName, e.Font, r, e.ForeColor, rightToLeft ? ContentAlignment.MiddleRight : ContentAlignment.MiddleLeft);
+			}
+			e.DrawFocusRectangle();
+		}
+	}
+
+	public class XColorListBox : ListBox
+	{
+		public XColorListBox()
+		{
+			DrawMode = DrawMode.OwnerDrawFixed;
+		}
+
+		public new ColorListBoxItem SelectedItem
+		{
+			get { return (ColorListBoxItem)base.SelectedItem; }
+		}
+
+		public void AddKnownColors() { Items.AddRange(ColorListBoxItem.Known(delegate(Color c) { return true; })); }
+		public void AddSystemColors() { Items.AddRange(ColorListBoxItem.Known(delegate(Color c) { return c.IsSystemColor; })); }
+		public void AddWebColors() { Items.AddRange(ColorListBoxItem.Known(delegate(Color c) { return !c.IsSystemColor; })); }
+
+		protected override void OnRightToLeftChanged(EventArgs e)
+		{
+			Invalidate();
+			base.OnRightToLeftChanged(e);
+		}
+
+		protected override void OnDrawItem(DrawItemEventArgs e)
+		{
+			if (e.Index >= 0) ColorListBoxItem.Draw(e, Items[e.Index], RightToLeft == RightToLeft.Yes);
+			base.OnDrawItem(e);
+		}
+	}
+
+	/// <summary>A drop-down list of colours; SelectedColor follows the chosen item.</summary>
+	public class XColorComboBox : ComboBox
+	{
+		private ColorListBoxItem selectedColor = new ColorListBoxItem();
+
+		public XColorComboBox()
+		{
+			DropDownStyle = ComboBoxStyle.DropDownList;
+			DrawMode = DrawMode.OwnerDrawFixed;
+			UpDownAlign = LeftRightAlignment.Right;
+		}
+
+		public event EventHandler ColorChanged;
+
+		public ColorListBoxItem SelectedColor
+		{
+			get { return selectedColor; }
+		}
+
+		/// <summary>The side of the drop button.</summary>
+		public LeftRightAlignment UpDownAlign
+		{
+			get { return RightToLeft == RightToLeft.Yes ? LeftRightAlignment.Left : LeftRightAlignment.Right; }
+			set { RightToLeft = value == LeftRightAlignment.Left ? RightToLeft.Yes : RightToLeft.No; }
+		}
+
+		public void AddKnownColors() { Add(ColorListBoxItem.Known(delegate(Color c) { return true; })); }
+		public void AddSystemColors() { Add(ColorListBoxItem.Known(delegate(Color c) { return c.IsSystemColor; })); }
+		public void AddWebColors() { Add(ColorListBoxItem.Known(delegate(Color c) { return !c.IsSystemColor; })); }
+
+		/// <summary>Adds the colours and selects the one named by SelectedColor.</summary>
+		private void Add(object[] colors)
+		{
+			Items.AddRange(colors);
+			SelectedIndex = FindStringExact(selectedColor.ColorName);
+		}
+
+		protected override void OnSelectedIndexChanged(EventArgs e)
+		{
+			base.OnSelectedIndexChanged(e);
+			ColorListBoxItem chosen = SelectedItem as ColorListBoxItem;
+			if (chosen == null || chosen == selectedColor) return;
+			selectedColor = chosen;
+			if (ColorChanged != null) ColorChanged(this, EventArgs.Empty);
+		}
+
+		protected override void OnDrawItem(DrawItemEventArgs e)
+		{
+			ColorListBoxItem.Draw(e, e.Index >= 0 ? Items[e.Index] : selectedColor, false);
+			base.OnDrawItem(e);
+		}
+	}
+}
