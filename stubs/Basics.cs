@@ -67,6 +67,12 @@ namespace XComponent.Windows.Office2007UI
 			return new Rectangle(new Point(x, y), s);
 		}
 
+		/// <summary>The colour t of the way from a to b.</summary>
+		public static Color Blend(Color a, Color b, float t)
+		{
+			return Color.FromArgb((int)(a.R + (b.R - a.R) * t), (int)(a.G + (b.G - a.G) * t), (int)(a.B + (b.B - a.B) * t));
+		}
+
 		/// <summary>Draws text inside r, placed by the alignment; '&amp;' underlines the mnemonic.</summary>
 		public static void DrawText(Graphics g, string text, Font font, Rectangle r, Color color, ContentAlignment a)
 		{

@@ -69,11 +69,8 @@ namespace XComponent.Windows.Office2007UI
 
 		protected virtual Color FaceColor()
 		{
-			Color c = pressed ? ControlPaint.Dark(ButtonColorNormal, 0.05f) : hover ? ControlPaint.Light(ButtonColorNormal) : ButtonColorNormal;
-			if (!Pulsing) return c;
-			float t = Math.Abs(10 - pulseStep) / 10f;
-			Color to = Color.DeepSkyBlue;
-			return Color.FromArgb((int)(c.R + (to.R - c.R) * t), (int)(c.G + (to.G - c.G) * t), (int)(c.B + (to.B - c.B) * t));
+			Color c = pressed ? Drawing.Blend(ButtonColorNormal, Color.Black, 0.15f) : hover ? Drawing.Blend(ButtonColorNormal, Color.White, 0.4f) : ButtonColorNormal;
+			return Pulsing ? Drawing.Blend(c, Color.DeepSkyBlue, Math.Abs(10 - pulseStep) / 10f) : c;
 		}
 
 		protected virtual Color TextColor()

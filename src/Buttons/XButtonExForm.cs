@@ -248,6 +248,7 @@ namespace Office2007Demo.Buttons {
 			this.xOptionButton1.Size = new System.Drawing.Size(152, 28);
 			this.xOptionButton1.TabIndex = 2;
 			this.xOptionButton1.Text = "&Text Align Right";
+			this.xOptionButton1.Click += new System.EventHandler(this.xOptionButton1_Click);
 			// 
 			// optionButtonItem1
 			// 
