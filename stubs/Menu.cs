@@ -52,20 +52,14 @@ namespace XComponent.Windows.Office2007UI
 			get { return DropDownItems; }
 		}
 
-		internal bool IsSeparator
+		internal static bool IsSeparator(ToolStripItem item)
 		{
-			get { return Text == "-"; }
+			return item.Text == "-";
 		}
 
 		public override bool CanSelect
 		{
-			get { return !IsSeparator && base.CanSelect; }
-		}
-
-		public override Size GetPreferredSize(Size constrainingSize)
-		{
-			Size s = base.GetPreferredSize(constrainingSize);
-			return IsSeparator ? new Size(s.Width, 7) : s;
+			get { return !IsSeparator(this) && base.CanSelect; }
 		}
 
 		protected override ToolStripDropDown CreateDefaultDropDown()
@@ -80,6 +74,7 @@ namespace XComponent.Windows.Office2007UI
 		private const int BandWidth = 24;
 		private readonly XMenuItem owner;
 		private bool arranging;
+		private int columnWidth;
 
 		public XMenuDropDown(XMenuItem owner)
 		{
@@ -98,6 +93,8 @@ namespace XComponent.Windows.Office2007UI
 			if (arranging) return;
 			arranging = true;
 			int left = Padding.Left + Band, top = Padding.Top, x = left, y = top, right = x, bottom = y;
+			columnWidth = 0;
+			foreach (ToolStripItem item in Items) columnWidth = Math.Max(columnWidth, XMenuItem.IsSeparator(item) ? 0 : item.Width);
 			foreach (ToolStripItem item in Items)
 			{
 				XMenuItem menuItem = item as XMenuItem;
@@ -106,6 +103,7 @@ namespace XComponent.Windows.Office2007UI
 					x = right;
 					y = top;
 				}
+				if (XMenuItem.IsSeparator(item)) item.Size = new Size(columnWidth, 7);
 				SetItemLocation(item, new Point(x, y));
 				y += item.Height;
 				right = Math.Max(right, x + item.Width);
@@ -118,6 +116,9 @@ namespace XComponent.Windows.Office2007UI
 		protected override void OnPaint(PaintEventArgs e)
 		{
 			base.OnPaint(e);
+			using (Pen p = new Pen(((MenuRenderer)Renderer).SeparatorColor))
+				foreach (ToolStripItem item in Items)
+					if (XMenuItem.IsSeparator(item)) e.Graphics.DrawLine(p, item.Bounds.X + 4, item.Bounds.Y + 3, item.Bounds.X + columnWidth - 4, item.Bounds.Y + 3);
 			if (Band == 0) return;
 			Rectangle band = new Rectangle(2, 2, Band, Height - 4);
 			using (Brush b = new SolidBrush(owner.ExtraBackColor)) e.Graphics.FillRectangle(b, band);
@@ -144,6 +145,11 @@ namespace XComponent.Windows.Office2007UI
 			this.menu = menu;
 		}
 
+		public Color SeparatorColor
+		{
+			get { return Or(menu.SeparatorColor, SystemColors.ControlDark); }
+		}
+
 		private static Color Or(Color c, Color fallback)
 		{
 			return c.IsEmpty ? fallback : c;
@@ -168,13 +174,8 @@ namespace XComponent.Windows.Office2007UI
 		protected override void OnRenderMenuItemBackground(ToolStripItemRenderEventArgs e)
 		{
 			Rectangle r = new Rectangle(Point.Empty, e.Item.Size);
-			XMenuItem item = e.Item as XMenuItem;
-			if (item != null && item.IsSeparator)
-			{
-				using (Pen p = new Pen(Or(menu.SeparatorColor, SystemColors.ControlDark)))
-					e.Graphics.DrawLine(p, r.X + 4, r.Height / 2, r.Right - 4, r.Height / 2);
-			}
-			else if (e.Item.Selected || e.Item.Pressed)
+			if (XMenuItem.IsSeparator(e.Item)) return;
+			if (e.Item.Selected || e.Item.Pressed)
 			{
 				r.Width--; r.Height--;
 				using (Brush b = new SolidBrush(Or(menu.MouseHoverItemColor, SystemColors.Highlight))) e.Graphics.FillRectangle(b, r);
@@ -184,8 +185,7 @@ namespace XComponent.Windows.Office2007UI
 
 		protected override void OnRenderItemText(ToolStripItemTextRenderEventArgs e)
 		{
-			XMenuItem item = e.Item as XMenuItem;
-			if (item != null && item.IsSeparator) return;
+			if (XMenuItem.IsSeparator(e.Item)) return;
 			if (e.Item.Selected) e.TextColor = Or(menu.MouseHoverTextColor, e.TextColor);
 			base.OnRenderItemText(e);
 		}

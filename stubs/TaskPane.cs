@@ -59,9 +59,9 @@ namespace XComponent.Windows.Office2007UI
 				OfficeTaskGroup group = part as OfficeTaskGroup;
 				if (group != null)
 				{
-					using (Brush b = new SolidBrush(ControlPaint.Dark(BackColor, 0.1f))) g.FillRectangle(b, r);
+					using (Brush b = new SolidBrush(ItemForeColor)) g.FillRectangle(b, r);
 					using (Font bold = new Font(Font, FontStyle.Bold))
-						Drawing.DrawText(g, group.Text, bold, r, ForeColor, ContentAlignment.MiddleLeft);
+						Drawing.DrawText(g, group.Text, bold, r, BackColor, ContentAlignment.MiddleLeft);
 					return;
 				}
 				OfficeTaskItem item = (OfficeTaskItem)part;
