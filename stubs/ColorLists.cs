@@ -81,12 +81,13 @@ namespace XComponent.Windows.Office2007UI
 	public class XColorComboBox : ComboBox
 	{
 		private ColorListBoxItem selectedColor = new ColorListBoxItem();
+		private LeftRightAlignment upDownAlign = LeftRightAlignment.Right;
 
 		public XColorComboBox()
 		{
 			DropDownStyle = ComboBoxStyle.DropDownList;
 			DrawMode = DrawMode.OwnerDrawFixed;
-			UpDownAlign = LeftRightAlignment.Right;
+			SetStyle(ControlStyles.UserPaint, true);
 		}
 
 		public event EventHandler ColorChanged;
@@ -99,8 +100,8 @@ namespace XComponent.Windows.Office2007UI
 		/// <summary>The side of the drop button.</summary>
 		public LeftRightAlignment UpDownAlign
 		{
-			get { return RightToLeft == RightToLeft.Yes ? LeftRightAlignment.Left : LeftRightAlignment.Right; }
-			set { RightToLeft = value == LeftRightAlignment.Left ? RightToLeft.Yes : RightToLeft.No; }
+			get { return upDownAlign; }
+			set { upDownAlign = value; Invalidate(); }
 		}
 
 		public void AddKnownColors() { Add(ColorListBoxItem.Known(delegate(Color c) { return true; })); }
@@ -125,8 +126,21 @@ namespace XComponent.Windows.Office2007UI
 
 		protected override void OnDrawItem(DrawItemEventArgs e)
 		{
-			ColorListBoxItem.Draw(e, e.Index >= 0 ? Items[e.Index] : selectedColor, false);
+			if (e.Index >= 0) ColorListBoxItem.Draw(e, Items[e.Index], false);
 			base.OnDrawItem(e);
+		}
+
+		/// <summary>Draws the box: the selected colour, and the drop button on the UpDownAlign side.</summary>
+		protected override void OnPaint(PaintEventArgs e)
+		{
+			Rectangle r = ClientRectangle;
+			e.Graphics.FillRectangle(SystemBrushes.Window, r);
+			ControlPaint.DrawBorder3D(e.Graphics, r, Border3DStyle.Sunken);
+			r.Inflate(-2, -2);
+			XTextEdge side = upDownAlign == LeftRightAlignment.Left ? XTextEdge.Left : XTextEdge.Right;
+			ControlPaint.DrawComboButton(e.Graphics, Drawing.Cut(ref r, side, SystemInformation.VerticalScrollBarWidth), ButtonState.Normal);
+			DrawItemState state = Focused ? DrawItemState.Selected | DrawItemState.Focus : DrawItemState.None;
+			ColorListBoxItem.Draw(new DrawItemEventArgs(e.Graphics, Font, r, SelectedIndex, state, ForeColor, SystemColors.Window), selectedColor, false);
 		}
 	}
 }
