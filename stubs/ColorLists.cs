@@ -30,20 +30,16 @@ namespace XComponent.Windows.Office2007UI
 			return found.ToArray();
 		}
 
-		/// <summary>Draws the item of a list as a swatch of its colour and its name; right to left mirrors them.</summary>
-		internal static void Draw(DrawItemEventArgs e, object item, bool rightToLeft)
+		/// <summary>Draws the item as a swatch of its colour and its name; right to left mirrors them.</summary>
+		internal void Draw(DrawItemEventArgs e, bool rightToLeft)
 		{
 			e.DrawBackground();
-			ColorListBoxItem color = item as ColorListBoxItem;
-			if (color != null)
-			{
-				Rectangle r = Rectangle.Inflate(e.Bounds, -2, -2);
-				Rectangle swatch = Drawing.Cut(ref r, rightToLeft ? XTextEdge.Right : XTextEdge.Left, 2 * r.Height);
-				using (Brush b = new SolidBrush(color.ColorValue)) e.Graphics.FillRectangle(b, swatch);
-				e.Graphics.DrawRectangle(Pens.Black, swatch);
-				r.Inflate(-4, 0);
-				Drawing.DrawText(e.Graphics, color.ColorName, e.Font, r, e.ForeColor, rightToLeft ? ContentAlignment.MiddleRight : ContentAlignment.MiddleLeft);
-			}
+			Rectangle r = Rectangle.Inflate(e.Bounds, -2, -2);
+			Rectangle swatch = Drawing.Cut(ref r, rightToLeft ? XTextEdge.Right : XTextEdge.Left, 2 * r.Height);
+			using (Brush b = new SolidBrush(ColorValue)) e.Graphics.FillRectangle(b, swatch);
+			e.Graphics.DrawRectangle(Pens.Black, swatch);
+			r.Inflate(-4, 0);
+			Drawing.DrawText(e.Graphics, ColorName, e.Font, r, e.ForeColor, rightToLeft ? ContentAlignment.MiddleRight : ContentAlignment.MiddleLeft);
 			e.DrawFocusRectangle();
 		}
 	}
@@ -72,7 +68,7 @@ namespace XComponent.Windows.Office2007UI
 
 		protected override void OnDrawItem(DrawItemEventArgs e)
 		{
-			if (e.Index >= 0) ColorListBoxItem.Draw(e, Items[e.Index], RightToLeft == RightToLeft.Yes);
+			if (e.Index >= 0) ((ColorListBoxItem)Items[e.Index]).Draw(e, RightToLeft == RightToLeft.Yes);
 			base.OnDrawItem(e);
 		}
 	}
@@ -126,7 +122,7 @@ namespace XComponent.Windows.Office2007UI
 
 		protected override void OnDrawItem(DrawItemEventArgs e)
 		{
-			if (e.Index >= 0) ColorListBoxItem.Draw(e, Items[e.Index], false);
+			if (e.Index >= 0) ((ColorListBoxItem)Items[e.Index]).Draw(e, false);
 			base.OnDrawItem(e);
 		}
 
@@ -140,7 +136,7 @@ namespace XComponent.Windows.Office2007UI
 			XTextEdge side = upDownAlign == LeftRightAlignment.Left ? XTextEdge.Left : XTextEdge.Right;
 			ControlPaint.DrawComboButton(e.Graphics, Drawing.Cut(ref r, side, SystemInformation.VerticalScrollBarWidth), ButtonState.Normal);
 			DrawItemState state = Focused ? DrawItemState.Selected | DrawItemState.Focus : DrawItemState.None;
-			ColorListBoxItem.Draw(new DrawItemEventArgs(e.Graphics, Font, r, SelectedIndex, state, ForeColor, SystemColors.Window), selectedColor, false);
+			selectedColor.Draw(new DrawItemEventArgs(e.Graphics, Font, r, SelectedIndex, state, ForeColor, SystemColors.Window), false);
 		}
 	}
 }
