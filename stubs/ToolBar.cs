@@ -23,6 +23,9 @@ namespace XComponent.Windows.Office2007UI
 		{
 			SetStyle(ControlStyles.OptimizedDoubleBuffer | ControlStyles.ResizeRedraw, true);
 			ImageSize = new Size(16, 16);
+			AutoSize = true;
+			SetAutoSizeMode(AutoSizeMode.GrowAndShrink);
+			Dock = DockStyle.Top;
 		}
 
 		public List<XToolBarItemBase> ToolBarItems
@@ -71,15 +74,35 @@ namespace XComponent.Windows.Office2007UI
 		{
 			base.OnLayout(e);
 			if (initializing) return;
+			Size largest;
+			Arrange(out largest);
+			Invalidate();
+		}
+
+		/// <summary>Docked, the bar is one button thick along its edge; undocked, it takes its content's size.</summary>
+		public override Size GetPreferredSize(Size proposedSize)
+		{
+			Size largest, content = Arrange(out largest);
+			Padding pad = base.Padding;
+			if (Dock == DockStyle.Top || Dock == DockStyle.Bottom) return new Size(content.Width, largest.Height + pad.Vertical);
+			if (Dock == DockStyle.Left || Dock == DockStyle.Right) return new Size(largest.Width + pad.Horizontal, content.Height);
+			return content;
+		}
+
+		/// <summary>Places the items in a row or a column; returns the content's size and the largest button's.</summary>
+		private Size Arrange(out Size largest)
+		{
 			Padding pad = base.Padding;
 			bool vertical = direction == Orientation.Vertical;
 			int x = pad.Left, y = pad.Top, across = 0;
+			largest = Size.Empty;
 			foreach (XToolBarItemBase item in items)
 			{
 				Size s = item.Measure(this, vertical);
 				item.Bounds = new Rectangle(x, y, s.Width, s.Height);
 				if (vertical) y += s.Height; else x += s.Width;
 				across = Math.Max(across, vertical ? s.Width : s.Height);
+				largest = new Size(Math.Max(largest.Width, s.Width), Math.Max(largest.Height, s.Height));
 			}
 			foreach (XToolBarItemBase item in items)
 			{
@@ -88,11 +111,7 @@ namespace XComponent.Windows.Office2007UI
 				else if (EqualButtonVert || item is XToolBarSeparator) b.Width = b.Height > 0 ? across : 0;
 				item.Bounds = b;
 			}
-			Size content = vertical ? new Size(across + pad.Horizontal, y + pad.Bottom) : new Size(x + pad.Right, across + pad.Vertical);
-			bool fixedWidth = Dock == DockStyle.Top || Dock == DockStyle.Bottom || Dock == DockStyle.Fill;
-			bool fixedHeight = Dock == DockStyle.Left || Dock == DockStyle.Right || Dock == DockStyle.Fill;
-			Size = new Size(fixedWidth ? Width : content.Width, fixedHeight ? Height : content.Height);
-			Invalidate();
+			return vertical ? new Size(across + pad.Horizontal, y + pad.Bottom) : new Size(x + pad.Right, across + pad.Vertical);
 		}
 
 		protected override void OnPaint(PaintEventArgs e)

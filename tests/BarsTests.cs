@@ -50,6 +50,18 @@ namespace Office2007Demo.Tests
 				Assert.Equal(button("xToolBarButton1").Y, button("xToolBarButton2").Y);
 				Assert.True(button("xToolBarButton5").Height > button("xToolBarButton5").Width / 2);
 				Assert.Equal(Size.Empty, button("xToolBarButton17").Size);
+				Assert.Equal(DockStyle.Top, bar.Dock);
+
+				Func<Point> shownAt = () => form.PointToClient(bar.PointToScreen(Point.Empty));
+				Ui.Get<XRadioButton>(form, "xRadioButton7").Checked = true;
+				Assert.Equal(new Point(0, form.ClientSize.Height - bar.Height), shownAt());
+				Ui.Get<XRadioButton>(form, "xRadioButton5").Checked = true;
+				Assert.Equal(Point.Empty, shownAt());
+				Assert.Equal(new Size(form.ClientSize.Width, button("xToolBarButton1").Height + 2), bar.Size);
+
+				Ui.Get<XRadioButton>(form, "xRadioButton6").Checked = true;
+				Assert.Equal(button("xToolBarButton16").Width + 2, bar.Width);
+				Assert.False(bar.Bounds.IntersectsWith(Ui.Get<GroupBox>(form, "groupBox2").Bounds));
 
 				Ui.Get<XRadioButton>(form, "xRadioButton1").Checked = true;
 				Assert.Equal(XTextEdge.Left, bar.TextAlign);
