@@ -3,6 +3,7 @@
 using System;
 using System.Collections.Generic;
 using System.Drawing;
+using System.Runtime.InteropServices;
 using System.Windows.Forms;
 
 namespace XComponent.Windows.Office2007UI
@@ -149,9 +150,28 @@ namespace XComponent.Windows.Office2007UI
 	/// <summary>Shows its Text while Caps Lock is on, dimmed while it is off.</summary>
 	public class XStatusBarCAPSPanel : XStatusBarPanel
 	{
+		private const uint XkbUseCoreKbd = 0x100;
+		private static IntPtr display;
+
+		[DllImport("libX11")]
+		private static extern IntPtr XOpenDisplay(string name);
+
+		[DllImport("libX11")]
+		private static extern int XkbGetIndicatorState(IntPtr display, uint device, out uint state);
+
 		protected override Color TextColor()
 		{
-			return IsKeyLocked(Keys.CapsLock) ? ForeColor : SystemColors.GrayText;
+			return CapsLock() ? ForeColor : SystemColors.GrayText;
+		}
+
+		/// <summary>Mono's X11 driver always answers IsKeyLocked(Keys.CapsLock) with false: there the X server's
+		/// keyboard indicators are asked (Caps Lock is indicator 0).</summary>
+		private static bool CapsLock()
+		{
+			if (Environment.OSVersion.Platform != PlatformID.Unix) return IsKeyLocked(Keys.CapsLock);
+			if (display == IntPtr.Zero) display = XOpenDisplay(null);
+			uint state;
+			return XkbGetIndicatorState(display, XkbUseCoreKbd, out state) == 0 && (state & 1) != 0;
 		}
 	}
 

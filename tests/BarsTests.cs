@@ -1,5 +1,6 @@
 using System;
 using System.Drawing;
+using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using Office2007Demo.Bars;
 using XComponent.Windows.Office2007UI;
@@ -155,6 +156,59 @@ namespace Office2007Demo.Tests
 				Application.FilterMessage(ref insert);
 				Assert.Equal("OVR", ins.Text);
 			}
+		}
+
+		[Fact]
+		public void CapsPanelLightsWhileTheXServersCapsLockIsOn()
+		{
+			using (XStatusBarForm form = Ui.Open<XStatusBarForm>())
+			{
+				XStatusBarCAPSPanel caps = Ui.Get<XStatusBarCAPSPanel>(form, "xStatusBarCAPSPanel1");
+				Func<bool> lit = () =>
+				{
+					Bitmap b = Ui.Render(caps);
+					for (int x = 0; x < b.Width; x++)
+						for (int y = 0; y < b.Height; y++)
+						{
+							Color p = b.GetPixel(x, y);
+							if (p.A > 128 && Math.Abs(p.R - caps.ForeColor.R) + Math.Abs(p.G - caps.ForeColor.G) + Math.Abs(p.B - caps.ForeColor.B) < 6) return true;
+						}
+					return false;
+				};
+				IntPtr display = XOpenDisplay(null);
+				try
+				{
+					SetCapsLock(display, true);
+					Assert.True(lit());
+					SetCapsLock(display, false);
+					Assert.False(lit());
+				}
+				finally
+				{
+					SetCapsLock(display, false);
+					XCloseDisplay(display);
+				}
+			}
+		}
+
+		private const uint XkbUseCoreKbd = 0x100, LockMask = 2;
+
+		[DllImport("libX11")]
+		private static extern IntPtr XOpenDisplay(string name);
+
+		[DllImport("libX11")]
+		private static extern int XCloseDisplay(IntPtr display);
+
+		[DllImport("libX11")]
+		private static extern bool XkbLockModifiers(IntPtr display, uint device, uint affect, uint values);
+
+		[DllImport("libX11")]
+		private static extern int XSync(IntPtr display, bool discard);
+
+		private static void SetCapsLock(IntPtr display, bool on)
+		{
+			XkbLockModifiers(display, XkbUseCoreKbd, LockMask, on ? LockMask : 0);
+			XSync(display, false);
 		}
 
 		[Fact]
