@@ -22,8 +22,27 @@ namespace XComponent.Windows.Office2007UI
 	public class XTextBox : TextBox { }
 	public class XCheckBox : CheckBox { }
 	public class XRadioButton : RadioButton { }
-	public class XDateTimePicker : DateTimePicker { }
-	public class XMonthCalendar : MonthCalendar { }
+
+	/// <summary>Keeps its own copy of the calendar font it is given, which its giver may dispose (Mono's FontDialog does).</summary>
+	public class XDateTimePicker : DateTimePicker
+	{
+		public new Font CalendarFont
+		{
+			get { return base.CalendarFont; }
+			set { base.CalendarFont = value == null ? null : (Font)value.Clone(); }
+		}
+	}
+
+	/// <summary>Keeps its own copy of the font it is given, which its giver may dispose (Mono's FontDialog does).</summary>
+	public class XMonthCalendar : MonthCalendar
+	{
+		public override Font Font
+		{
+			get { return base.Font; }
+			set { base.Font = value == null ? null : (Font)value.Clone(); }
+		}
+	}
+
 	public class XHScrollBar : HScrollBar { }
 	public class XVScrollBar : VScrollBar { }
 

@@ -150,8 +150,14 @@ namespace Office2007Demo.Tests
 					return null;
 				});
 				Font chosen = Ui.Get<FontDialog>(form, "fontDialog1").Font;
-				Assert.Equal(chosen, Ui.Get<XDateTimePicker>(form, "xDateTimePicker1").CalendarFont);
-				Assert.Equal(chosen, Ui.Get<XMonthCalendar>(form, "xMonthCalendar1").Font);
+				XDateTimePicker picker = Ui.Get<XDateTimePicker>(form, "xDateTimePicker1");
+				XMonthCalendar calendar = Ui.Get<XMonthCalendar>(form, "xMonthCalendar1");
+				Assert.Equal(chosen, picker.CalendarFont);
+				Assert.Equal(chosen, calendar.Font);
+
+				chosen.Dispose(); // as Mono's font dialog does when its selection changes next time
+				calendar.DrawToBitmap(new Bitmap(calendar.Width, calendar.Height), calendar.ClientRectangle);
+				picker.CalendarFont.GetHeight();
 			}
 		}
 
