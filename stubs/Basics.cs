@@ -97,7 +97,7 @@ namespace XComponent.Windows.Office2007UI
 		{
 			if (string.IsNullOrEmpty(text)) return;
 			Size s = TextRenderer.MeasureText(g, text, font);
-			TextRenderer.DrawText(g, text, font, Align(r, s, a), color, TextFormatFlags.Default);
+			TextRenderer.DrawText(g, text, font, Align(r, s, a), color, TextFormatFlags.NoClipping);
 		}
 
 		/// <summary>Cuts a box of the given length off edge e of r, returning it; r keeps the rest.</summary>

@@ -113,6 +113,25 @@ namespace XComponent.Windows.Office2007UI
 			arranging = false;
 		}
 
+		/// <summary>Whether p is on a separator's line, which spans the column.</summary>
+		private bool OnSeparator(Point p)
+		{
+			foreach (ToolStripItem item in Items)
+				if (XMenuItem.IsSeparator(item) && new Rectangle(item.Bounds.X, item.Bounds.Y, columnWidth, item.Height).Contains(p)) return true;
+			return false;
+		}
+
+		/// <summary>A separator takes no click: pressing it neither clicks nor closes the drop-down.</summary>
+		protected override void OnMouseDown(MouseEventArgs e)
+		{
+			if (!OnSeparator(e.Location)) base.OnMouseDown(e);
+		}
+
+		protected override void OnMouseUp(MouseEventArgs e)
+		{
+			if (!OnSeparator(e.Location)) base.OnMouseUp(e);
+		}
+
 		protected override void OnPaint(PaintEventArgs e)
 		{
 			base.OnPaint(e);

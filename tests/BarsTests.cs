@@ -42,6 +42,23 @@ namespace Office2007Demo.Tests
 		}
 
 		[Fact]
+		public void ClickingASeparatorLeavesTheMenuOpenAndTheTextBoxAlone()
+		{
+			using (XMenuBar form = Ui.Open<XMenuBar>())
+			{
+				XMenuItem features = Ui.Get<XMenuItem>(form, "xMenuItem1");
+				features.ShowDropDown();
+				Rectangle separator = Ui.Get<XMenuItem>(form, "xMenuItem7").Bounds;
+				string text = Ui.Get<TextBox>(form, "textBox1").Text;
+				foreach (string mouse in new[] { "OnMouseMove", "OnMouseDown", "OnMouseUp" })
+					Ui.Call(features.DropDown, mouse, new MouseEventArgs(MouseButtons.Left, 1, features.DropDown.Width / 2, separator.Y + 3, 0));
+				Assert.True(features.DropDown.Visible);
+				Assert.Equal(text, Ui.Get<TextBox>(form, "textBox1").Text);
+				features.HideDropDown();
+			}
+		}
+
+		[Fact]
 		public void RadioButtonsChangeTheToolBarsLayout()
 		{
 			using (XToolbarForm form = Ui.Open<XToolbarForm>())
