@@ -115,7 +115,7 @@ namespace Office2007Demo.Tests
 		{
 			using (XStatusBarForm form = Ui.Open<XStatusBarForm>())
 			{
-				XStatusBar bar = Ui.Get<XStatusBar>(form, "ACLR");
+				XStatusBar bar = Ui.Get<XStatusBar>(form, "xStatusBar1");
 				int others = 0;
 				foreach (XStatusBarPanel panel in bar.Panels) others += panel.AutoSizing == StatusBarPanelAutoSize.Spring ? 0 : panel.Width;
 				XStatusBarPanel spring = Ui.Get<XStatusBarPanel>(form, "xStatusBarPanel1");

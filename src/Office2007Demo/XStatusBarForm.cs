@@ -17,7 +17,7 @@ namespace Office2007Demo.Bars
         private XTaskItem xTaskItem3;
         private XTaskItem xTaskItem4;
         private XTaskItem xTaskItem5;
-        private XStatusBar ACLR;
+        private XStatusBar xStatusBar1;
         private XTaskItem xTaskItem6;
         private XTaskItem xTaskItem7;
         private XTaskItem xTaskItem8;
@@ -68,7 +68,7 @@ namespace Office2007Demo.Bars
         {
             this.components = new System.ComponentModel.Container();
             System.Resources.ResourceManager resources = new System.Resources.ResourceManager(typeof(XStatusBarForm));
-            this.ACLR = new XComponent.Windows.Office2007UI.XStatusBar();
+            this.xStatusBar1 = new XComponent.Windows.Office2007UI.XStatusBar();
             this.xStatusBarAnimatorPanel1 = new XComponent.Windows.Office2007UI.XStatusBarAnimatorPanel();
             this.xStatusBarPanel1 = new XComponent.Windows.Office2007UI.XStatusBarPanel();
             this.xStatusBarDateTimePanel1 = new XComponent.Windows.Office2007UI.XStatusBarDateTimePanel();
@@ -90,21 +90,21 @@ namespace Office2007Demo.Bars
             this.xTaskItem12 = new XComponent.Windows.Office2007UI.XTaskItem();
             this.xCheckBox1 = new XComponent.Windows.Office2007UI.XCheckBox();
             this.xCheckBox2 = new XComponent.Windows.Office2007UI.XCheckBox();
-            this.ACLR.SuspendLayout();
+            this.xStatusBar1.SuspendLayout();
             this.SuspendLayout();
             // 
-            // ACLR
+            // xStatusBar1
             // 
-            this.ACLR.Location = new System.Drawing.Point(0, 347);
-            this.ACLR.Name = "ACLR";
-            this.ACLR.Panels.Add(this.xStatusBarAnimatorPanel1);
-            this.ACLR.Panels.Add(this.xStatusBarPanel1);
-            this.ACLR.Panels.Add(this.xStatusBarDateTimePanel1);
-            this.ACLR.Panels.Add(this.xStatusBarProgressPanel1);
-            this.ACLR.Panels.Add(this.xStatusBarCAPSPanel1);
-            this.ACLR.Panels.Add(this.xStatusBarINSPanel1);
-            this.ACLR.Size = new System.Drawing.Size(652, 23);
-            this.ACLR.TabIndex = 0;
+            this.xStatusBar1.Location = new System.Drawing.Point(0, 347);
+            this.xStatusBar1.Name = "xStatusBar1";
+            this.xStatusBar1.Panels.Add(this.xStatusBarAnimatorPanel1);
+            this.xStatusBar1.Panels.Add(this.xStatusBarPanel1);
+            this.xStatusBar1.Panels.Add(this.xStatusBarDateTimePanel1);
+            this.xStatusBar1.Panels.Add(this.xStatusBarProgressPanel1);
+            this.xStatusBar1.Panels.Add(this.xStatusBarCAPSPanel1);
+            this.xStatusBar1.Panels.Add(this.xStatusBarINSPanel1);
+            this.xStatusBar1.Size = new System.Drawing.Size(652, 23);
+            this.xStatusBar1.TabIndex = 0;
             // 
             // xStatusBarAnimatorPanel1
             // 
@@ -115,7 +115,7 @@ namespace Office2007Demo.Bars
             this.xStatusBarAnimatorPanel1.Name = "xStatusBarAnimatorPanel1";
             this.xStatusBarAnimatorPanel1.Padding = new XComponent.Windows.Office2007UI.XPadding(2, 2, 2, 2);
             this.xStatusBarAnimatorPanel1.PanelBorder = XComponent.Windows.Office2007UI.PanelBorder.BottomBorderDouble;
-            this.xStatusBarAnimatorPanel1.Parent = this.ACLR;
+            this.xStatusBarAnimatorPanel1.Parent = this.xStatusBar1;
             this.xStatusBarAnimatorPanel1.Size = new System.Drawing.Size(64, 22);
             this.xStatusBarAnimatorPanel1.TabIndex = 1;
             // 
@@ -126,7 +126,7 @@ namespace Office2007Demo.Bars
             this.xStatusBarPanel1.Location = new System.Drawing.Point(64, 1);
             this.xStatusBarPanel1.Name = "xStatusBarPanel1";
             this.xStatusBarPanel1.PanelBorder = XComponent.Windows.Office2007UI.PanelBorder.BottomBorderDouble;
-            this.xStatusBarPanel1.Parent = this.ACLR;
+            this.xStatusBarPanel1.Parent = this.xStatusBar1;
             this.xStatusBarPanel1.Size = new System.Drawing.Size(172, 22);
             this.xStatusBarPanel1.TabIndex = 0;
             this.xStatusBarPanel1.Text = "Click Mouse on feature item to see status bar text change";
@@ -137,7 +137,7 @@ namespace Office2007Demo.Bars
             this.xStatusBarDateTimePanel1.Location = new System.Drawing.Point(236, 1);
             this.xStatusBarDateTimePanel1.Name = "xStatusBarDateTimePanel1";
             this.xStatusBarDateTimePanel1.PanelBorder = XComponent.Windows.Office2007UI.PanelBorder.BottomBorderDouble;
-            this.xStatusBarDateTimePanel1.Parent = this.ACLR;
+            this.xStatusBarDateTimePanel1.Parent = this.xStatusBar1;
             this.xStatusBarDateTimePanel1.Size = new System.Drawing.Size(160, 22);
             this.xStatusBarDateTimePanel1.TabIndex = 2;
             this.xStatusBarDateTimePanel1.Text = "09 May 2007 09:31:50";
@@ -149,7 +149,7 @@ namespace Office2007Demo.Bars
             this.xStatusBarProgressPanel1.Name = "xStatusBarProgressPanel1";
             this.xStatusBarProgressPanel1.Padding = new XComponent.Windows.Office2007UI.XPadding(3, 3, 3, 3);
             this.xStatusBarProgressPanel1.PanelBorder = XComponent.Windows.Office2007UI.PanelBorder.BottomBorderDouble;
-            this.xStatusBarProgressPanel1.Parent = this.ACLR;
+            this.xStatusBarProgressPanel1.Parent = this.xStatusBar1;
             this.xStatusBarProgressPanel1.Size = new System.Drawing.Size(144, 22);
             this.xStatusBarProgressPanel1.TabIndex = 3;
             // 
@@ -159,7 +159,7 @@ namespace Office2007Demo.Bars
             this.xStatusBarCAPSPanel1.Location = new System.Drawing.Point(540, 1);
             this.xStatusBarCAPSPanel1.Name = "xStatusBarCAPSPanel1";
             this.xStatusBarCAPSPanel1.PanelBorder = XComponent.Windows.Office2007UI.PanelBorder.BottomBorderDouble;
-            this.xStatusBarCAPSPanel1.Parent = this.ACLR;
+            this.xStatusBarCAPSPanel1.Parent = this.xStatusBar1;
             this.xStatusBarCAPSPanel1.Size = new System.Drawing.Size(56, 22);
             this.xStatusBarCAPSPanel1.TabIndex = 4;
             this.xStatusBarCAPSPanel1.Text = "CAPS";
@@ -171,7 +171,7 @@ namespace Office2007Demo.Bars
             this.xStatusBarINSPanel1.Location = new System.Drawing.Point(596, 1);
             this.xStatusBarINSPanel1.Name = "xStatusBarINSPanel1";
             this.xStatusBarINSPanel1.PanelBorder = XComponent.Windows.Office2007UI.PanelBorder.BottomBorderDouble;
-            this.xStatusBarINSPanel1.Parent = this.ACLR;
+            this.xStatusBarINSPanel1.Parent = this.xStatusBar1;
             this.xStatusBarINSPanel1.Size = new System.Drawing.Size(40, 22);
             this.xStatusBarINSPanel1.TabIndex = 5;
             this.xStatusBarINSPanel1.Text = "INS";
@@ -415,12 +415,12 @@ namespace Office2007Demo.Bars
             this.Controls.Add(this.xTaskItem3);
             this.Controls.Add(this.xTaskItem1);
             this.Controls.Add(this.label1);
-            this.Controls.Add(this.ACLR);
+            this.Controls.Add(this.xStatusBar1);
             this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
             this.Name = "XStatusBarForm";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "XStatusBar";
-            this.ACLR.ResumeLayout(false);
+            this.xStatusBar1.ResumeLayout(false);
             this.ResumeLayout(false);
 
         }
