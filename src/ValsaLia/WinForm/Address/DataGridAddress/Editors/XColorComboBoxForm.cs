@@ -121,7 +121,7 @@ namespace Office2007Demo.Editors
 			this.xKnown.SelectedColor.ColorValue = System.Drawing.SystemColors.ActiveBorder;
 			this.xKnown.Size = new System.Drawing.Size(224, 18);
 			this.xKnown.TabIndex = 10;
-			this.xKnown.ColorChanged += new System.EventHandler(this.xColorComboBox1_ColorChanged);
+			this.xKnown.ColorChanged += new System.EventHandler(this.xKnown_ColorChanged);
 			// 
 			// panel1
 			// 
@@ -479,7 +479,7 @@ namespace Office2007Demo.Editors
 			this.xKnown.AddKnownColors();
 		}
 
-		private void xColorComboBox1_ColorChanged(object sender, System.EventArgs e)
+		private void xKnown_ColorChanged(object sender, System.EventArgs e)
 		{
 			this.lbKnown.Text = this.xKnown.SelectedColor.ColorName ;
 			this.panel1.BackColor = this.xKnown.SelectedColor.ColorValue;
