@@ -8,7 +8,7 @@ namespace Office2007Demo
 	/// </summary>
 	public class Program
 	{
-		// Editors.XColorListBox is the demo form of that name (Controls/Editors), not the library's list box.
+		// Editors.XColorListBox is the demo form of that name (Editors/XColorListBox.cs), not the library's list box.
 		public static readonly Type[] Demos = {
 			typeof(Buttons.PictureButtonForm), typeof(Buttons.XButtonExForm),
 			typeof(Bars.XMenuBar), typeof(Bars.XOfficeTaskPanel), typeof(Bars.XStatusBarForm), typeof(Bars.XToolbarForm),
