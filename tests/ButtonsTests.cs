@@ -18,12 +18,15 @@ namespace Office2007Demo.Tests
 					new[] { "cmdShapes", "SelectShapes" }, new[] { "cmdTextures", "SelectTextures" },
 					new[] { "cmdWithIcon", "ButtonWithIcon" }, new[] { "cmdPulsing", "PulsingButton" } })
 				{
+					Form shown = null;
 					string seen = Ui.Modal(() => Ui.Get<XButtonEx>(form, pair[0]).PerformClick(), dialog =>
 					{
+						shown = dialog;
 						Ui.Button(dialog, "Close").PerformClick();
 						return dialog.GetType().Name + " " + dialog.DialogResult;
 					});
 					Assert.Equal(pair[1] + " Cancel", seen);
+					Assert.True(shown.IsDisposed);
 				}
 			}
 		}

@@ -487,6 +487,7 @@ namespace Office2007Demo.Buttons
 		{
 			MACStyle newForm = new MACStyle();
 			newForm.ShowDialog(this);
+			newForm.Dispose();
 		}
 
 		private void ectPictureButtonEx1_Click(object sender, System.EventArgs e)
@@ -503,30 +504,35 @@ namespace Office2007Demo.Buttons
 		{
 			SelectAnyColor newForm = new SelectAnyColor();
 			newForm.ShowDialog(this);
+			newForm.Dispose();
 		}
 
 		private void cmdShapes_Click(object sender, System.EventArgs e)
 		{
 			SelectShapes newForm = new SelectShapes();
 			newForm.ShowDialog(this);
+			newForm.Dispose();
 		}
 
 		private void cmdTextures_Click(object sender, System.EventArgs e)
 		{
 			SelectTextures newForm = new SelectTextures();
 			newForm.ShowDialog(this);
+			newForm.Dispose();
 		}
 
 		private void cmdWithIcon_Click(object sender, System.EventArgs e)
 		{
 			ButtonWithIcon newForm = new ButtonWithIcon();
 			newForm.ShowDialog(this);
+			newForm.Dispose();
 		}
 
 		private void cmdPulsing_Click(object sender, System.EventArgs e)
 		{
 			PulsingButton newForm = new PulsingButton();
 			newForm.ShowDialog(this);
+			newForm.Dispose();
 		}
 
 		private void xButtonEx1_Click(object sender, System.EventArgs e)
