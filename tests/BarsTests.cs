@@ -103,7 +103,7 @@ namespace Office2007Demo.Tests
 			using (XStatusBarForm form = Ui.Open<XStatusBarForm>())
 			{
 				XStatusBarPanel text = Ui.Get<XStatusBarPanel>(form, "xStatusBarPanel1");
-				Ui.Call(Ui.Get<XTaskItem>(form, "xTaskItem1"), "OnMouseHover", EventArgs.Empty);
+				Ui.Call(Ui.Get<XTaskItem>(form, "xTaskItem1"), "OnClick", EventArgs.Empty);
 				Assert.Equal("Rich Designer Support", text.Text);
 				Ui.Call(Ui.Get<XTaskItem>(form, "xTaskItem4"), "OnClick", EventArgs.Empty);
 				Assert.Equal("Many Panel Type", text.Text);
@@ -139,6 +139,9 @@ namespace Office2007Demo.Tests
 				Ui.Call(form, "tmr_Tick", timer, EventArgs.Empty);
 				Assert.Equal(0, progress.Value);
 				Ui.Get<XCheckBox>(form, "xCheckBox2").Checked = false;
+				Assert.False(timer.Enabled);
+				Ui.Get<XCheckBox>(form, "xCheckBox2").Checked = true;
+				form.Dispose();
 				Assert.False(timer.Enabled);
 			}
 		}

@@ -201,7 +201,7 @@ namespace Office2007Demo.Bars
             this.xTaskItem1.Size = new System.Drawing.Size(162, 20);
             this.xTaskItem1.TabIndex = 2;
             this.xTaskItem1.Text = "Rich Designer Support";
-            this.xTaskItem1.MouseHover += new System.EventHandler(this.xTaskItem1_MouseHover);
+            this.xTaskItem1.Click += new System.EventHandler(this.xTaskItem1_Click);
             // 
             // imageList1
             // 
@@ -426,7 +426,7 @@ namespace Office2007Demo.Bars
         }
         #endregion
 
-        private void xTaskItem1_MouseHover(object sender, System.EventArgs e)
+        private void xTaskItem1_Click(object sender, System.EventArgs e)
         {
             this.xStatusBarPanel1.Text = xTaskItem1.Text; 
         }
@@ -455,7 +455,7 @@ namespace Office2007Demo.Bars
             {
                 if(tmr == null)
                 {
-                    tmr = new Timer();
+                    tmr = new Timer(this.components);
                     tmr.Tick += new EventHandler(tmr_Tick);
                 }
                 tmr.Start();
